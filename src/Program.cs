@@ -15,10 +15,10 @@ namespace ChatBot___English
             Console.WriteLine("A App By Jordan Vale\n");
             Console.WriteLine("NOTE:This App Developed To Help People Who Feels Bad If Bot Understands You Are Happy Enough It Will Clsoe Itself Good luck ;)\n");
             Console.WriteLine("Type Hello To Start The App\n" );
-            // Comparison is exact and case-sensitive, so "Hello" as the prompt shows it does not
-            // match; only lowercase "hello" starts the chat, and a null from closed input falls
+            // Comparison ignores case, so "Hello" as the prompt shows it starts the chat as "hello"
+            // does; anything else, an empty line or a null from closed input included, falls
             // through to exit.
-            if (Console.ReadLine() == "hello")
+            if (string.Equals(Console.ReadLine(), "hello", StringComparison.OrdinalIgnoreCase))
             {
                 Console.WriteLine("Hello Are You Bored?");
                 if (Console.ReadLine() == "yes")
