@@ -64,11 +64,7 @@ namespace ChatBot___English
                                                 if (Console.ReadLine() == "C")
                                                 {
                                                     Console.WriteLine("Okay Last Question Then It is Enough For Today(If You Want To Talk Again Just Open The App Again)Last Question:What Is Your Daddys Name?");
-                                                    // Read consumes only one character, and the program
-                                                    // prints the goodbye right after that character
-                                                    // arrives, so the rest of the typed name is never
-                                                    // read.
-                                                    Console.Read();
+                                                    Console.ReadLine();
                                                     Console.WriteLine("Okay That Was The Last Question Bye :)");
                                                 }
                                             }
